@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# Builds everything and runs every NUnit test (tests/*.Tests and the testing console's fixtures) under mono.
+set -e
+cd "$(dirname "$0")"
+dotnet build Backend.sln -nologo -v q
+export MONO_IOMAP=all
+runner=~/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe
+assemblies=$(ls tests/*/bin/Debug/net48/*.Tests.dll 004_NorthwindNETTestingConsole/bin/Debug/net48/Northwind.NET.Testing.Console.exe 2>/dev/null)
+xvfb-run -a mono "$runner" $assemblies --noresult
