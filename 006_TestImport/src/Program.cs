@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Data.SqlClient;
+using System.Configuration;
 using System.Globalization;
 using System.IO;
 using Alachisoft.BelvoTro.Client;
@@ -59,7 +59,6 @@ namespace TestImport
 
             MigrateTable(Table.Customers, command, db);
             MigrateTable(Table.Employees, command, db);
-            MigrateTable(Table.Shippers, command, db);
             MigrateTable(Table.Orders, command, db);
             MigrateTable(Table.Products, command, db);
 
@@ -71,13 +70,16 @@ namespace TestImport
 
         private static Database InitNosDatabase()
         {
-            return BelvoTro.InitializeDatabase("Data Source=203.0.113.48; Port=9950; Database=northwind; Integrated Security=false; Local Instance= false;");
+            return BelvoTro.InitializeDatabase(ConfigurationManager.ConnectionStrings["BelvoTro"].ConnectionString);
         }
 
         private static DbCommand InitSqlServerCommand(out DbConnection connection)
         {
-            DbCommand command = new SqlCommand();
-            connection = new SqlConnection("Integrated Security=SSPI;Initial Catalog=Northwind;Data Source=sqlhost.example\\SQLEXPRESS;");
+            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["Northwind"];
+            DbProviderFactory factory = DbProviderFactories.GetFactory(settings.ProviderName);
+            DbCommand command = factory.CreateCommand();
+            connection = factory.CreateConnection();
+            connection.ConnectionString = settings.ConnectionString;
             connection.Open();
             command.Connection = connection;
             return command;
