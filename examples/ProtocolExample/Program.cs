@@ -16,8 +16,8 @@ namespace ProtocolExample
 			var descriptor = Command.Descriptor;
 			Console.WriteLine("{0} ({1}), {2} fields:", descriptor.FullName, descriptor.File.Name, descriptor.Fields.Count);
 			foreach (var field in descriptor.Fields)
-				Console.WriteLine("  {0,2} {1} {2} {3}", field.FieldNumber, field.Name, field.FieldType,
-					field.MessageType?.Name ?? field.EnumType?.Name);
+				Console.WriteLine(string.Format("  {0,2} {1} {2} {3}", field.FieldNumber, field.Name, field.FieldType,
+					field.MessageType?.Name ?? field.EnumType?.Name).TrimEnd());
 
 			var insert = InsertDocumentsCommand.CreateBuilder()
 				.AddDocuments("{\"_key\":\"ALFKI\",\"CompanyName\":\"Alfreds Futterkiste\"}")
