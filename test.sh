@@ -5,5 +5,5 @@ cd "$(dirname "$0")"
 dotnet build Backend.sln -nologo -v q
 export MONO_IOMAP=all
 runner=~/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe
-assemblies=$(ls tests/*/bin/Debug/net48/*.Tests.dll 004_NorthwindNETTestingConsole/bin/Debug/net48/Northwind.NET.Testing.Console.exe 2>/dev/null)
+assemblies=$(ls tests/*/bin/Debug/net48/*.Tests.dll 004_NorthwindNETTestingConsole/bin/Debug/net48/Northwind.NET.Testing.Console.exe 2>/dev/null || true)
 xvfb-run -a mono "$runner" $assemblies --noresult
