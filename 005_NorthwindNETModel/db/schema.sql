@@ -1,7 +1,7 @@
 -- Northwind on SQLite: the tables of the entity model (ID keys), the classic-named views over them and the
 -- report views. Column order matters: TestImport (006) reads SELECT * by ordinal. The generated columns
 -- CustomerID, EmployeeID and ShipperID give ID a second name for its lookups (no second copy of the data).
--- Declared types follow the model: int -> Int32, smallint -> Int16, money -> Decimal, real -> Single/Double,
+-- Declared types follow the model: int -> Int32, smallint -> Int16, money -> Decimal, single -> Single,
 -- bit -> Boolean, datetime -> DateTime (stored as text), blob -> Binary.
 PRAGMA foreign_keys = OFF;
 
@@ -29,7 +29,7 @@ CREATE TABLE [Order] (ID int PRIMARY KEY NOT NULL, CustomerId int REFERENCES [Cu
   ShipperId int REFERENCES [Shipper](ID), Freight money, ShipName nvarchar(40), ShipAddress nvarchar(60),
   ShipCity nvarchar(15), ShipRegion nvarchar(15), ShipPostalCode nvarchar(10), ShipCountry nvarchar(15), RowTimeStamp blob);
 CREATE TABLE [OrderDetail] (ID int PRIMARY KEY NOT NULL, OrderID int REFERENCES [Order](ID),
-  ProductID int REFERENCES [Product](ID), UnitPrice money, Quantity smallint, Discount real, RowTimeStamp blob);
+  ProductID int REFERENCES [Product](ID), UnitPrice money, Quantity smallint, Discount single, RowTimeStamp blob);
 CREATE TABLE [Region] (RegionID int PRIMARY KEY NOT NULL, RegionDescription nchar(50) NOT NULL);
 CREATE TABLE [Territories] (TerritoryID nvarchar(20) PRIMARY KEY NOT NULL, TerritoryDescription nchar(50) NOT NULL,
   RegionID int NOT NULL REFERENCES [Region](RegionID));

@@ -66,6 +66,11 @@ namespace Northwind.NET.Model
         #region Constructors
     
         /// <summary>
+        /// Closes the gaps of EF4 on Mono with SQLite (see Ef4Mono) before the first context loads its metadata.
+        /// </summary>
+        static NorthwindNETEntities() { Ef4Mono.Register(); }
+    
+        /// <summary>
         /// Initializes a new NorthwindNETEntities object using the connection string found in the 'NorthwindNETEntities' section of the application configuration file.
         /// </summary>
         public NorthwindNETEntities() : base("name=NorthwindNETEntities", "NorthwindNETEntities")
