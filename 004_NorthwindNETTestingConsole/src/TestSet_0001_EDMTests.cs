@@ -160,7 +160,7 @@ namespace Northwind.NET.Testing.Console
 
       // The set is named by container and entity set as one string; a name that does not resolve
       // makes CreateObjectSet throw, which is the only way this test can fail.
-      ObjectSet<EntityObject> set1 = context.CreateObjectSet<EntityObject>("NorthwindNETEntities.Supplier");
+      ObjectSet<Supplier> set1 = context.CreateObjectSet<Supplier>("NorthwindNETEntities.Supplier");
 
       bool ok = true;
       Assert.IsTrue(ok, String.Format(ApplicationResources.TestFailedMessage, System.Reflection.MethodBase.GetCurrentMethod().Name));

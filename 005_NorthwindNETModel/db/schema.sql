@@ -2,34 +2,34 @@
 -- report views. Column order matters: TestImport (006) reads SELECT * by ordinal. The generated columns
 -- CustomerID, EmployeeID and ShipperID give ID a second name for its lookups (no second copy of the data).
 -- Declared types follow the model: int -> Int32, smallint -> Int16, money -> Decimal, single -> Single,
--- bit -> Boolean, datetime -> DateTime (stored as text), blob -> Binary.
+-- bit -> Boolean, datetime -> DateTime (stored as text), blob -> Binary. RowTimeStamp: a row version (random) per row.
 PRAGMA foreign_keys = OFF;
 
 CREATE TABLE [Category] (ID int PRIMARY KEY NOT NULL, Name nvarchar(15) NOT NULL, Description ntext, Picture blob,
-  RowTimeStamp blob);
+  RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [Supplier] (ID int PRIMARY KEY NOT NULL, Name nvarchar(40) NOT NULL, ContactName nvarchar(30),
   ContactTitle nvarchar(30), Address nvarchar(60), City nvarchar(15), Region nvarchar(15), PostalCode nvarchar(10),
-  Country nvarchar(15), Phone nvarchar(24), Fax nvarchar(24), HomePage ntext, RowTimeStamp blob);
+  Country nvarchar(15), Phone nvarchar(24), Fax nvarchar(24), HomePage ntext, RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [Product] (ID int PRIMARY KEY NOT NULL, Name nvarchar(40) NOT NULL, SupplierID int REFERENCES [Supplier](ID),
   CategoryID int REFERENCES [Category](ID), QuantityPerUnit nvarchar(20), UnitPrice money, UnitsInStock smallint,
-  UnitsOnOrder smallint, ReorderLevel smallint, Discontinued bit, RowTimeStamp blob);
+  UnitsOnOrder smallint, ReorderLevel smallint, Discontinued bit, RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [Customer] (ID int PRIMARY KEY NOT NULL, Code nchar(5), Name nvarchar(40) NOT NULL, ContactName nvarchar(30),
   ContactTitle nvarchar(30), Address nvarchar(60), City nvarchar(15), Region nvarchar(15), PostalCode nvarchar(10),
-  Country nvarchar(15), Phone nvarchar(24), Fax nvarchar(24), RowTimeStamp blob,
+  Country nvarchar(15), Phone nvarchar(24), Fax nvarchar(24), RowTimeStamp blob DEFAULT (randomblob(8)),
   CustomerID int GENERATED ALWAYS AS (ID) VIRTUAL);
 CREATE TABLE [Employee] (ID int PRIMARY KEY NOT NULL, LastName nvarchar(20) NOT NULL, FirstName nvarchar(10) NOT NULL,
   Title nvarchar(30), TitleOfCourtesy nvarchar(25), BirthDate datetime, HireDate datetime, Address nvarchar(60),
   City nvarchar(15), Region nvarchar(15), PostalCode nvarchar(10), Country nvarchar(15), HomePhone nvarchar(24),
-  Extension nvarchar(4), Photo nvarchar(255), Notes ntext, ReportsTo int REFERENCES [Employee](ID), RowTimeStamp blob,
+  Extension nvarchar(4), Photo nvarchar(255), Notes ntext, ReportsTo int REFERENCES [Employee](ID), RowTimeStamp blob DEFAULT (randomblob(8)),
   EmployeeID int GENERATED ALWAYS AS (ID) VIRTUAL);
 CREATE TABLE [Shipper] (ID int PRIMARY KEY NOT NULL, ShipperID int GENERATED ALWAYS AS (ID) VIRTUAL,
-  Name nvarchar(40) NOT NULL, Phone nvarchar(24), RowTimeStamp blob);
+  Name nvarchar(40) NOT NULL, Phone nvarchar(24), RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [Order] (ID int PRIMARY KEY NOT NULL, CustomerId int REFERENCES [Customer](ID),
   EmployeeID int REFERENCES [Employee](ID), OrderDate datetime, RequiredDate datetime, ShippedDate datetime,
   ShipperId int REFERENCES [Shipper](ID), Freight money, ShipName nvarchar(40), ShipAddress nvarchar(60),
-  ShipCity nvarchar(15), ShipRegion nvarchar(15), ShipPostalCode nvarchar(10), ShipCountry nvarchar(15), RowTimeStamp blob);
+  ShipCity nvarchar(15), ShipRegion nvarchar(15), ShipPostalCode nvarchar(10), ShipCountry nvarchar(15), RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [OrderDetail] (ID int PRIMARY KEY NOT NULL, OrderID int REFERENCES [Order](ID),
-  ProductID int REFERENCES [Product](ID), UnitPrice money, Quantity smallint, Discount single, RowTimeStamp blob);
+  ProductID int REFERENCES [Product](ID), UnitPrice money, Quantity smallint, Discount single, RowTimeStamp blob DEFAULT (randomblob(8)));
 CREATE TABLE [Region] (RegionID int PRIMARY KEY NOT NULL, RegionDescription nchar(50) NOT NULL);
 CREATE TABLE [Territories] (TerritoryID nvarchar(20) PRIMARY KEY NOT NULL, TerritoryDescription nchar(50) NOT NULL,
   RegionID int NOT NULL REFERENCES [Region](RegionID));
@@ -71,8 +71,8 @@ CREATE VIEW [vw_OrderDetailTable] AS SELECT ID AS OrderDetailID, OrderID, Produc
   RowTimeStamp FROM [OrderDetail];
 -- every ordered product line with its customer
 CREATE VIEW [vw_CustomerOrdersProducts] AS SELECT d.ID AS OrderDetailID, c.ID AS CustomerID, c.Name AS CompanyName,
-  o.ID AS OrderID, o.OrderDate, p.ID AS ProductID, p.Name AS ProductName, d.UnitPrice, d.Quantity, d.Discount
-  FROM [OrderDetail] d JOIN [Order] o ON o.ID = d.OrderID JOIN [Customer] c ON c.ID = o.CustomerId
+  o.ID AS OrderID, o.OrderDate, p.ID AS ProductID, p.Name AS ProductName, d.UnitPrice, d.Quantity, d.Discount,
+  ROUND(d.UnitPrice * d.Quantity * (1 - d.Discount), 2) AS ExtendedPrice FROM [OrderDetail] d JOIN [Order] o ON o.ID = d.OrderID JOIN [Customer] c ON c.ID = o.CustomerId
   JOIN [Product] p ON p.ID = d.ProductID;
 CREATE VIEW [vw_CustomerOrderTotals] AS SELECT c.ID AS CustomerID, c.Name AS CompanyName, COUNT(DISTINCT o.ID) AS OrderCount,
   ROUND(SUM(d.UnitPrice * d.Quantity * (1 - d.Discount)), 2) AS TotalCost

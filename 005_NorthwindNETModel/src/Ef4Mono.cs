@@ -1,5 +1,9 @@
 using System;
+using System.Configuration;
 using System.Data.SQLite;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Northwind.NET.Model
 {
@@ -10,6 +14,10 @@ namespace Northwind.NET.Model
     ///   files (taken from EntityFramework 6.4.4 at build time) and answers with itself.
     /// - e_sqlite3 lacks functions the provider's SQL uses: CHARINDEX (Contains, IndexOf, StartsWith), REVERSE
     ///   (EndsWith), LEFT and RIGHT.
+    /// - Test runners (nunit.framework) load System.Web. EF's res://* lookup then asks System.Web whether it runs under
+    ///   ASP.NET, and the first use of System.Web's HttpRuntime makes Mono swap the process's configuration system for
+    ///   the web one: App.config and its connection strings are gone after the first context. That first use is made
+    ///   here, and the configuration system the program has is kept.
     /// The patched System.Data.SQLite.Linq.dll, libe_sqlite3.so and northwind.db come from this project's build.
     /// </summary>
     public static class Ef4Mono
@@ -30,7 +38,19 @@ namespace Northwind.NET.Model
                 SQLiteFunction.RegisterFunction(typeof(ReverseFunction));
                 SQLiteFunction.RegisterFunction(typeof(LeftFunction));
                 SQLiteFunction.RegisterFunction(typeof(RightFunction));
+                if (AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == "System.Web"))
+                    KeepConfigurationSystem();
             }
+        }
+
+        private static void KeepConfigurationSystem()
+        {
+            FieldInfo field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            Type httpRuntime = Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false);
+            if (field == null || httpRuntime == null) return;
+            object configSystem = field.GetValue(null);
+            RuntimeHelpers.RunClassConstructor(httpRuntime.TypeHandle);
+            field.SetValue(null, configSystem);
         }
 
         private static bool IsNull(object value) => value == null || value is DBNull;

@@ -133,6 +133,20 @@ namespace Northwind.NET.Model {
     
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string ContactName {
+            get {
+                return _ContactName;
+            }
+            set {
+                this.ReportPropertyChanging("ContactName");
+                _ContactName = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("ContactName");
+            }
+        }
+        private string _ContactName;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Address {
             get {
                 return _Address;
@@ -200,6 +214,34 @@ namespace Northwind.NET.Model {
             }
         }
         private string _Country;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string Phone {
+            get {
+                return _Phone;
+            }
+            set {
+                this.ReportPropertyChanging("Phone");
+                _Phone = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Phone");
+            }
+        }
+        private string _Phone;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string Fax {
+            get {
+                return _Fax;
+            }
+            set {
+                this.ReportPropertyChanging("Fax");
+                _Fax = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("Fax");
+            }
+        }
+        private string _Fax;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]
@@ -417,45 +459,17 @@ namespace Northwind.NET.Model {
     
         [DataMemberAttribute()]
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<decimal> UnitPrice {
+        public Nullable<decimal> ExtendedPrice {
             get {
-                return _UnitPrice;
+                return _ExtendedPrice;
             }
             set {
-                this.ReportPropertyChanging("UnitPrice");
-                _UnitPrice = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UnitPrice");
+                this.ReportPropertyChanging("ExtendedPrice");
+                _ExtendedPrice = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ExtendedPrice");
             }
         }
-        private Nullable<decimal> _UnitPrice;
-    
-        [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<short> Quantity {
-            get {
-                return _Quantity;
-            }
-            set {
-                this.ReportPropertyChanging("Quantity");
-                _Quantity = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Quantity");
-            }
-        }
-        private Nullable<short> _Quantity;
-    
-        [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<float> Discount {
-            get {
-                return _Discount;
-            }
-            set {
-                this.ReportPropertyChanging("Discount");
-                _Discount = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Discount");
-            }
-        }
-        private Nullable<float> _Discount;
+        private Nullable<decimal> _ExtendedPrice;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]

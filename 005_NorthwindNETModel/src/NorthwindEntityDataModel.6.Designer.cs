@@ -519,6 +519,62 @@ namespace Northwind.NET.Model {
             }
         }
         private int _OrderID;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string CompanyName {
+            get {
+                return _CompanyName;
+            }
+            set {
+                this.ReportPropertyChanging("CompanyName");
+                _CompanyName = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("CompanyName");
+            }
+        }
+        private string _CompanyName;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<DateTime> OrderDate {
+            get {
+                return _OrderDate;
+            }
+            set {
+                this.ReportPropertyChanging("OrderDate");
+                _OrderDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderDate");
+            }
+        }
+        private Nullable<DateTime> _OrderDate;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<DateTime> ShippedDate {
+            get {
+                return _ShippedDate;
+            }
+            set {
+                this.ReportPropertyChanging("ShippedDate");
+                _ShippedDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ShippedDate");
+            }
+        }
+        private Nullable<DateTime> _ShippedDate;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string ShipCountry {
+            get {
+                return _ShipCountry;
+            }
+            set {
+                this.ReportPropertyChanging("ShipCountry");
+                _ShipCountry = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("ShipCountry");
+            }
+        }
+        private string _ShipCountry;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]
@@ -613,6 +669,48 @@ namespace Northwind.NET.Model {
             }
         }
         private string _ProductName;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public string QuantityPerUnit {
+            get {
+                return _QuantityPerUnit;
+            }
+            set {
+                this.ReportPropertyChanging("QuantityPerUnit");
+                _QuantityPerUnit = StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("QuantityPerUnit");
+            }
+        }
+        private string _QuantityPerUnit;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<short> UnitsInStock {
+            get {
+                return _UnitsInStock;
+            }
+            set {
+                this.ReportPropertyChanging("UnitsInStock");
+                _UnitsInStock = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("UnitsInStock");
+            }
+        }
+        private Nullable<short> _UnitsInStock;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<bool> Discontinued {
+            get {
+                return _Discontinued;
+            }
+            set {
+                this.ReportPropertyChanging("Discontinued");
+                _Discontinued = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Discontinued");
+            }
+        }
+        private Nullable<bool> _Discontinued;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]
@@ -792,6 +890,34 @@ namespace Northwind.NET.Model {
             }
         }
         private int _OrderID;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<DateTime> ShippedDate {
+            get {
+                return _ShippedDate;
+            }
+            set {
+                this.ReportPropertyChanging("ShippedDate");
+                _ShippedDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ShippedDate");
+            }
+        }
+        private Nullable<DateTime> _ShippedDate;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<decimal> Subtotal {
+            get {
+                return _Subtotal;
+            }
+            set {
+                this.ReportPropertyChanging("Subtotal");
+                _Subtotal = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Subtotal");
+            }
+        }
+        private Nullable<decimal> _Subtotal;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]
@@ -821,6 +947,34 @@ namespace Northwind.NET.Model {
             }
         }
         private int _OrderID;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<DateTime> ShippedDate {
+            get {
+                return _ShippedDate;
+            }
+            set {
+                this.ReportPropertyChanging("ShippedDate");
+                _ShippedDate = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("ShippedDate");
+            }
+        }
+        private Nullable<DateTime> _ShippedDate;
+    
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        public Nullable<decimal> Subtotal {
+            get {
+                return _Subtotal;
+            }
+            set {
+                this.ReportPropertyChanging("Subtotal");
+                _Subtotal = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("Subtotal");
+            }
+        }
+        private Nullable<decimal> _Subtotal;
     }
     #endregion
 }
