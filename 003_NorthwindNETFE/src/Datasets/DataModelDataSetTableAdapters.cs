@@ -121,8 +121,9 @@ namespace Northwind.NET.FE.Datasets.DataModelDataSetTableAdapters
                 EmployeeTableAdapter, ShipperTableAdapter, ProductTableAdapter, OrderTableAdapter, OrderDetailTableAdapter }.Where(a => a != null).ToArray();
             DataRowState[] order = UpdateOrder == UpdateOrderOption.InsertUpdateDelete
                 ? new[] { DataRowState.Added, DataRowState.Modified } : new[] { DataRowState.Modified, DataRowState.Added };
+            // the changes as they are now: an inserted row that reads back its ID is not updated again
+            ILookup<DataRowState, DataRow>[] changes = adapters.Select(a => dataSet.Tables[a.TableName].Rows.Cast<DataRow>().ToLookup(r => r.RowState)).ToArray();
             DataSet backup = BackupDataSetBeforeUpdate ? dataSet.Copy() : null;
-            var saved = new List<DataRow>();
             int count = 0;
             using (SQLiteConnection connection = TableAdapterBase.OpenConnection())
             using (SQLiteTransaction transaction = connection.BeginTransaction())
@@ -130,10 +131,10 @@ namespace Northwind.NET.FE.Datasets.DataModelDataSetTableAdapters
                 try
                 {
                     foreach (DataRowState state in order)
-                        foreach (TableAdapterBase adapter in adapters)
-                            count += Save(adapter, dataSet, state, connection, saved);
-                    foreach (TableAdapterBase adapter in Enumerable.Reverse(adapters))
-                        count += Save(adapter, dataSet, DataRowState.Deleted, connection, saved);
+                        for (int i = 0; i < adapters.Length; i++)
+                            count += adapters[i].Update(changes[i][state].ToArray(), connection, false);
+                    for (int i = adapters.Length - 1; i >= 0; i--)
+                        count += adapters[i].Update(changes[i][DataRowState.Deleted].ToArray(), connection, false);
                     transaction.Commit();
                 }
                 catch
@@ -142,15 +143,9 @@ namespace Northwind.NET.FE.Datasets.DataModelDataSetTableAdapters
                     throw;
                 }
             }
-            saved.ForEach(row => row.AcceptChanges());
+            foreach (DataRow row in changes.SelectMany(c => c).Where(g => g.Key != DataRowState.Unchanged).SelectMany(g => g))
+                row.AcceptChanges();
             return count;
-        }
-
-        private static int Save(TableAdapterBase adapter, DataSet dataSet, DataRowState state, SQLiteConnection connection, List<DataRow> saved)
-        {
-            DataRow[] rows = dataSet.Tables[adapter.TableName].Rows.Cast<DataRow>().Where(r => r.RowState == state).ToArray();
-            saved.AddRange(rows);
-            return adapter.Update(rows, connection, false);
         }
     }
 }

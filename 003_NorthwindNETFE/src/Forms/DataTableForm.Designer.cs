@@ -44,6 +44,7 @@ namespace Northwind.NET.FE.Forms
             // 
             // bindingNavigator
             // 
+            this.bindingNavigator.AddNewItem.Click += new System.EventHandler(this.addNewItem_Click);
             this.bindingNavigator.BindingSource = this.bindingSource;
             this.bindingNavigator.Items.Add(this.saveItem);
             this.bindingNavigator.Name = "bindingNavigator";

@@ -24,6 +24,12 @@ namespace Northwind.NET.FE.Forms
             FillTables();
         }
 
+        private void addNewItem_Click(object sender, EventArgs e)
+        {
+            // The navigator has added the row; Mono's BindingSource stays where it was, so go to the new (last) row.
+            bindingSource.MoveLast();
+        }
+
         private void saveItem_Click(object sender, EventArgs e)
         {
             // Commit pending edits to the current row first, or UpdateAll misses the last change.
