@@ -669,48 +669,6 @@ namespace Northwind.NET.Model {
             }
         }
         private string _ProductName;
-    
-        [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public string QuantityPerUnit {
-            get {
-                return _QuantityPerUnit;
-            }
-            set {
-                this.ReportPropertyChanging("QuantityPerUnit");
-                _QuantityPerUnit = StructuralObject.SetValidValue(value, true);
-                this.ReportPropertyChanged("QuantityPerUnit");
-            }
-        }
-        private string _QuantityPerUnit;
-    
-        [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<short> UnitsInStock {
-            get {
-                return _UnitsInStock;
-            }
-            set {
-                this.ReportPropertyChanging("UnitsInStock");
-                _UnitsInStock = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("UnitsInStock");
-            }
-        }
-        private Nullable<short> _UnitsInStock;
-    
-        [DataMemberAttribute()]
-        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        public Nullable<bool> Discontinued {
-            get {
-                return _Discontinued;
-            }
-            set {
-                this.ReportPropertyChanging("Discontinued");
-                _Discontinued = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("Discontinued");
-            }
-        }
-        private Nullable<bool> _Discontinued;
     }
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true), Serializable()]
