@@ -17,6 +17,11 @@ namespace Northwind.NET.FE.zzzSamples
         {
             this.cmdCategoryProducts = new System.Windows.Forms.Button();
             this.cmdShippersReport = new System.Windows.Forms.Button();
+            this.shippersOrdersButton = new System.Windows.Forms.Button();
+            this.customersLabelsDialogButton = new System.Windows.Forms.Button();
+            this.salesByYearButton = new System.Windows.Forms.Button();
+            this.salesReportDialogButton = new System.Windows.Forms.Button();
+            this.listOrdersSampleReportButton = new System.Windows.Forms.Button();
             this.cmdCustomerOrders = new System.Windows.Forms.Button();
             this.cmdEmployees = new System.Windows.Forms.Button();
             this.showCustomersButton = new System.Windows.Forms.Button();
@@ -58,6 +63,56 @@ namespace Northwind.NET.FE.zzzSamples
             this.cmdShippersReport.Text = "Shippers Report";
             this.cmdShippersReport.UseVisualStyleBackColor = true;
             this.cmdShippersReport.Click += new System.EventHandler(this.cmdShippersReport_Click);
+            // 
+            // shippersOrdersButton
+            // 
+            this.shippersOrdersButton.Location = new System.Drawing.Point(6, 241);
+            this.shippersOrdersButton.Name = "shippersOrdersButton";
+            this.shippersOrdersButton.Size = new System.Drawing.Size(188, 31);
+            this.shippersOrdersButton.TabIndex = 18;
+            this.shippersOrdersButton.Text = "Shippers Orders Form";
+            this.shippersOrdersButton.UseVisualStyleBackColor = true;
+            this.shippersOrdersButton.Click += new System.EventHandler(this.shippersOrdersButton_Click);
+            // 
+            // customersLabelsDialogButton
+            // 
+            this.customersLabelsDialogButton.Location = new System.Drawing.Point(6, 278);
+            this.customersLabelsDialogButton.Name = "customersLabelsDialogButton";
+            this.customersLabelsDialogButton.Size = new System.Drawing.Size(188, 31);
+            this.customersLabelsDialogButton.TabIndex = 19;
+            this.customersLabelsDialogButton.Text = "Customers Labels Dialog";
+            this.customersLabelsDialogButton.UseVisualStyleBackColor = true;
+            this.customersLabelsDialogButton.Click += new System.EventHandler(this.customersLabelsDialogButton_Click);
+            // 
+            // salesByYearButton
+            // 
+            this.salesByYearButton.Location = new System.Drawing.Point(6, 315);
+            this.salesByYearButton.Name = "salesByYearButton";
+            this.salesByYearButton.Size = new System.Drawing.Size(188, 31);
+            this.salesByYearButton.TabIndex = 20;
+            this.salesByYearButton.Text = "Sales By Year Dialog";
+            this.salesByYearButton.UseVisualStyleBackColor = true;
+            this.salesByYearButton.Click += new System.EventHandler(this.salesByYearButton_Click);
+            // 
+            // salesReportDialogButton
+            // 
+            this.salesReportDialogButton.Location = new System.Drawing.Point(6, 352);
+            this.salesReportDialogButton.Name = "salesReportDialogButton";
+            this.salesReportDialogButton.Size = new System.Drawing.Size(188, 31);
+            this.salesReportDialogButton.TabIndex = 21;
+            this.salesReportDialogButton.Text = "Sales Reports Dialog";
+            this.salesReportDialogButton.UseVisualStyleBackColor = true;
+            this.salesReportDialogButton.Click += new System.EventHandler(this.salesReportDialogButton_Click);
+            // 
+            // listOrdersSampleReportButton
+            // 
+            this.listOrdersSampleReportButton.Location = new System.Drawing.Point(6, 389);
+            this.listOrdersSampleReportButton.Name = "listOrdersSampleReportButton";
+            this.listOrdersSampleReportButton.Size = new System.Drawing.Size(188, 31);
+            this.listOrdersSampleReportButton.TabIndex = 22;
+            this.listOrdersSampleReportButton.Text = "List Orders Report";
+            this.listOrdersSampleReportButton.UseVisualStyleBackColor = true;
+            this.listOrdersSampleReportButton.Click += new System.EventHandler(this.listOrdersSampleReportButton_Click);
             // 
             // cmdCustomerOrders
             // 
@@ -117,6 +172,11 @@ namespace Northwind.NET.FE.zzzSamples
             this.groupBox1.Controls.Add(this.alphabeticalLiustOfProductsButton);
             this.groupBox1.Controls.Add(this.cusomerPhoneListButton);
             this.groupBox1.Controls.Add(this.cmdShippersReport);
+            this.groupBox1.Controls.Add(this.shippersOrdersButton);
+            this.groupBox1.Controls.Add(this.customersLabelsDialogButton);
+            this.groupBox1.Controls.Add(this.salesByYearButton);
+            this.groupBox1.Controls.Add(this.salesReportDialogButton);
+            this.groupBox1.Controls.Add(this.listOrdersSampleReportButton);
             this.groupBox1.Controls.Add(this.cmdCustomerOrders);
             this.groupBox1.Controls.Add(this.cmdEmployees);
             this.groupBox1.Controls.Add(this.showCustomersButton);
@@ -282,6 +342,11 @@ namespace Northwind.NET.FE.zzzSamples
 
         private System.Windows.Forms.Button cmdCategoryProducts;
         private System.Windows.Forms.Button cmdShippersReport;
+        private System.Windows.Forms.Button shippersOrdersButton;
+        private System.Windows.Forms.Button customersLabelsDialogButton;
+        private System.Windows.Forms.Button salesByYearButton;
+        private System.Windows.Forms.Button salesReportDialogButton;
+        private System.Windows.Forms.Button listOrdersSampleReportButton;
         private System.Windows.Forms.Button cmdCustomerOrders;
         private System.Windows.Forms.Button cmdEmployees;
         private System.Windows.Forms.Button showCustomersButton;

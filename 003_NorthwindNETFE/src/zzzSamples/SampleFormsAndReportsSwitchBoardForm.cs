@@ -38,6 +38,11 @@ namespace Northwind.NET.FE.zzzSamples
             openForm(new ShippersReportForm());
         }
 
+        private void shippersOrdersButton_Click(object sender, EventArgs e)
+        {
+            openForm(new ShippersOrdersForm());
+        }
+
         private void cmdCustomerOrders_Click(object sender, EventArgs e)
         {
             openForm(new CustomerOrdersForm());
@@ -115,7 +120,7 @@ namespace Northwind.NET.FE.zzzSamples
 
         private void invoiceReportButton_Click(object sender, EventArgs e)
         {
-            openForm(new InvoiceReport());
+            openForm(new InvoiceReport1());
         }
 
         private void employeSalesByCountryReportButton_Click(object sender, EventArgs e)

@@ -288,8 +288,8 @@ namespace Northwind.NET.FE.zzzSamples
             // 
             // orderBindingSource
             // 
-            orderBindingSource.DataMember = "ShipperOrders";
             orderBindingSource.DataSource = shipperBindingSource;
+            orderBindingSource.DataMember = "ShipperOrders";
             // 
             // orderTableAdapter
             // 

@@ -16,6 +16,8 @@ namespace Northwind.NET.FE.zzzSamples
             // Commit pending text-box edits to the current row first, or UpdateAll misses the last
             // change.
             Validate();
+            // Mono's Validate does nothing: this hands the text boxes' values to the row.
+            ValidateChildren();
             shipperBindingSource.EndEdit();
             tableAdapterManager.UpdateAll(dataModelDataSet);
         }
@@ -27,6 +29,10 @@ namespace Northwind.NET.FE.zzzSamples
             customerTableAdapter.Fill(dataModelDataSet.Customer);
             orderTableAdapter.Fill(dataModelDataSet.Order);
             shipperTableAdapter.Fill(dataModelDataSet.Shipper);
+            // Bound again now that the shippers have rows: Mono maps the grid's columns to the orders' fields
+            // only when it is handed a list of order rows.
+            orderDataGridView.DataSource = null;
+            orderDataGridView.DataSource = orderBindingSource;
         }
     }
 }
