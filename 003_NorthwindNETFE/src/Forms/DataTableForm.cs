@@ -34,8 +34,15 @@ namespace Northwind.NET.FE.Forms
         {
             // Commit pending edits to the current row first, or UpdateAll misses the last change.
             Validate();
-            bindingSource.EndEdit();
+            EndEdits();
             tableAdapterManager.UpdateAll(dataModelDataSet);
+        }
+
+        /// <summary>Hands the cell being edited to its row and ends the row's edit (Mono's Validate does neither).</summary>
+        protected virtual void EndEdits()
+        {
+            dataGridView.EndEdit();
+            bindingSource.EndEdit();
         }
     }
 }

@@ -19,5 +19,12 @@ namespace Northwind.NET.FE.Forms
             // Bound once the tables are filled: before that, Mono's related list has no row type to take columns from.
             detailDataGridView.DataSource = detailBindingSource;
         }
+
+        protected override void EndEdits()
+        {
+            base.EndEdits();
+            detailDataGridView.EndEdit();
+            detailBindingSource.EndEdit();
+        }
     }
 }
