@@ -209,11 +209,7 @@ namespace Northwind.NET.FE.Forms
 
         private void previewButton_Click(object sender, EventArgs e)
         {
-            string msg = string.Format(
-                "TODO!: All Countries = {0}, Specific Country = '{1}'",
-                allCountries, selectedCountryName
-                );
-            MessageBox.Show(msg, "Northwind Sample Application");
+            new Northwind.NET.FE.Reports.CustomersLabelsReport(allCountries ? null : selectedCountryName).Show();
         }
 
         /// <summary>
