@@ -520,13 +520,14 @@ namespace TestImport
 
         /// <summary>
         /// The ordinals rely on SELECT * over Product, Supplier, Category returning each table's
-        /// columns in that order. Supplier fields sit at 12 to 22 and Category fields at 25 to 27,
+        /// columns in that order. Supplier fields sit at 11 to 22 and Category fields at 24 to 27,
         /// so any column added to Product or Supplier shifts them.
         /// </summary>
         private static Supplier ReadSupplier(IDataReader reader)
         {
             var supplier = new Supplier()
             {
+                ID = (reader.IsDBNull(11) ? 0 : reader.GetInt32(11)),
                 Name = (reader.IsDBNull(12) ? null : reader.GetString(12)),
                 ContactName = (reader.IsDBNull(13) ? null : reader.GetString(13)),
                 ContactTitle = (reader.IsDBNull(14) ? null : reader.GetString(14)),
@@ -548,6 +549,7 @@ namespace TestImport
             // ReadBinaryData is called without a NULL check, unlike the other fields.
             Category category = new Category()
             {
+                ID = reader.IsDBNull(24) ? 0 : reader.GetInt32(24),
                 Name = reader.IsDBNull(25) ? null : reader.GetString(25),
                 Description = reader.IsDBNull(26) ? null : reader.GetString(26),
                 Picture = ReadBinaryData(reader, 27)
