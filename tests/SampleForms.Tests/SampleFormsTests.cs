@@ -131,6 +131,35 @@ namespace SampleForms.Tests
         }
 
         [Test]
+        public void CategoryProductsFormSavesTheCellsBeingTypedIn()
+        {
+            Form form = Click(switchboard, "cmdCategoryProducts", "CategoryProductsForm");
+            var save = Find<BindingNavigator>(form, "bindingNavigator").Items["saveItem"];
+            foreach (var (grid, name, sql) in new[] { ("dataGridView", "Drinks", "SELECT Name FROM Category WHERE ID = 1"),
+                ("detailDataGridView", "Mountain Tea", "SELECT Name FROM Product WHERE ID = 1") })
+            {
+                var view = Find<DataGridView>(form, grid);
+                view.CurrentCell = view.Rows[0].Cells["Name"];
+                view.BeginEdit(true);
+                view.EditingControl.Text = name;
+                save.PerformClick();
+                Assert.That(Query(sql), Is.EqualTo(new[] { name }), grid);
+            }
+        }
+
+        [Test]
+        public void CustomersLabelsDialogPreviewsTheChosenCountry()
+        {
+            Form dialog = Click(switchboard, "customersLabelsDialogButton", "CustomersLabelsDialog");
+            Assert.That(Shown(Click(dialog, "previewButton", "CustomersLabelsReport"), "CustomersLabels", "ID"),
+                Is.EqualTo(Query("SELECT ID FROM Customer ORDER BY Country, Name")));
+            Find<RadioButton>(dialog, "specificCounrtyRadioButton").Checked = true;
+            Find<ComboBox>(dialog, "countriesComboBox").SelectedValue = "USA";
+            Assert.That(Shown(Click(dialog, "previewButton", "CustomersLabelsReport"), "CustomersLabels", "ID"),
+                Is.EqualTo(Query("SELECT ID FROM Customer WHERE Country = 'USA' ORDER BY Name")).And.Count.EqualTo(2));
+        }
+
+        [Test]
         public void ShippersOrdersFormSavesAnEditedShipper()
         {
             Form form = Click(switchboard, "shippersOrdersButton", "ShippersOrdersForm");

@@ -80,6 +80,10 @@ namespace TestImport.Tests
             Assert.That(product.Supplier.Name, Is.EqualTo("Nordic Springs AB"));
             Assert.That(product.Category.Name, Is.EqualTo("Beverages"));
             Assert.That(product.Category.Picture, Is.EqualTo(new string(picture.Select(b => (char)b).ToArray())));
+            foreach (Product p in _store.GetCollection<Product>("Product").GetDocuments())
+                Assert.That(new[] { p.Supplier.ID, p.Category.ID }, Is.EqualTo(new[] {
+                    Convert.ToInt32(Scalar("SELECT SupplierID FROM [Product] WHERE ID = " + p.ID)),
+                    Convert.ToInt32(Scalar("SELECT CategoryID FROM [Product] WHERE ID = " + p.ID)) }), p.Name);
         }
 
         [Test]
