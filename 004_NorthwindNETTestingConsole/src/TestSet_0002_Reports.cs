@@ -78,7 +78,7 @@ namespace Northwind.NET.Testing.Console
 
             //LINQ - nullable type issue
             var lQuery = from c in lDbContext.Customer
-                         where String.IsNullOrEmpty(lCountryName) || String.Compare(c.Country, lCountryName, true) == 0
+                         where String.IsNullOrEmpty(lCountryName) || c.Country.ToLower() == lCountryName.ToLower()
                          select new { c.ID, c.Code, c.Name, c.Address, c.City, c.Region, c.PostalCode, c.Country };
 
             foreach (var item in lQuery)

@@ -59,6 +59,7 @@ namespace TestImport
 
             MigrateTable(Table.Customers, command, db);
             MigrateTable(Table.Employees, command, db);
+            MigrateTable(Table.Shippers, command, db);
             MigrateTable(Table.Orders, command, db);
             MigrateTable(Table.Products, command, db);
 
@@ -89,6 +90,7 @@ namespace TestImport
         {
             db.ExecuteNonQuery("Create Collection Customer {\"Database\": \"northwind\", \"CollectionType\": \"NormalCollection\"}");
             db.ExecuteNonQuery("Create Collection Employee {\"Database\": \"northwind\", \"CollectionType\": \"NormalCollection\"}");
+            db.ExecuteNonQuery("Create Collection Shipper {\"Database\": \"northwind\", \"CollectionType\": \"NormalCollection\"}");
             db.ExecuteNonQuery("Create Collection Order {\"Database\": \"northwind\", \"CollectionType\": \"NormalCollection\"}");
             db.ExecuteNonQuery("Create Collection Product {\"Database\": \"northwind\", \"CollectionType\": \"NormalCollection\"}");
         }
@@ -128,6 +130,9 @@ namespace TestImport
                     break;
                 case Table.Employees:
                     MigrateEmployees(command, GetCollection<Employee>(table, db));
+                    break;
+                case Table.Shippers:
+                    MigrateShippers(command, GetCollection<Shipper>(table, db));
                     break;
                 case Table.Orders:
                     MigrateOrders(command, GetCollection<Order>(table, db));
@@ -194,6 +199,25 @@ namespace TestImport
                 employees.InsertDocuments(docs, WriteConcern.None);
             }
 
+            reader.Close();
+        }
+
+        /// <summary>
+        /// The Shippers entry of TableQueryMap is the lookup by ID, so the whole table is read here, and
+        /// its few rows are sent in one insert.
+        /// </summary>
+        private static void MigrateShippers(DbCommand command, Collection<Shipper> shippers)
+        {
+            command.CommandText = "SELECT * FROM [Shipper]";
+            IDataReader reader = command.ExecuteReader();
+            List<Shipper> docs = new List<Shipper>();
+
+            while (reader.Read())
+            {
+                docs.Add(ReadShipper(reader));
+            }
+
+            shippers.InsertDocuments(docs, WriteConcern.None);
             reader.Close();
         }
 
@@ -546,13 +570,12 @@ namespace TestImport
 
         private static Category ReadCategory(IDataReader reader)
         {
-            // ReadBinaryData is called without a NULL check, unlike the other fields.
             Category category = new Category()
             {
                 ID = reader.IsDBNull(24) ? 0 : reader.GetInt32(24),
                 Name = reader.IsDBNull(25) ? null : reader.GetString(25),
                 Description = reader.IsDBNull(26) ? null : reader.GetString(26),
-                Picture = ReadBinaryData(reader, 27)
+                Picture = reader.IsDBNull(27) ? null : ReadBinaryData(reader, 27)
             };
 
             return category;

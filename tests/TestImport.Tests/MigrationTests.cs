@@ -50,7 +50,7 @@ namespace TestImport.Tests
             }
         }
 
-        [TestCase("Customer"), TestCase("Employee"), TestCase("Order"), TestCase("Product")]
+        [TestCase("Customer"), TestCase("Employee"), TestCase("Shipper"), TestCase("Order"), TestCase("Product")]
         public void EachSourceRowIsADocument(string table)
         {
             Assert.That(_store.GetCollection<object>(table).GetDocuments().Count,
@@ -89,7 +89,7 @@ namespace TestImport.Tests
         [Test]
         public void StoreRefusesMissingCollectionAndSecondCreate()
         {
-            Assert.Throws<InvalidOperationException>(() => _store.GetCollection<Shipper>("Shipper"));
+            Assert.Throws<InvalidOperationException>(() => _store.GetCollection<Supplier>("Supplier"));
             Assert.Throws<InvalidOperationException>(() => _store.ExecuteNonQuery("Create Collection Customer {\"Database\": \"northwind\"}"));
         }
     }

@@ -1,7 +1,7 @@
 namespace TestImport.JSON
 {
     /// <summary>
-    /// The shipper embedded in an Order document.
+    /// A Shipper document, and the shipper embedded in an Order document.
     /// </summary>
     public class Shipper
     {
