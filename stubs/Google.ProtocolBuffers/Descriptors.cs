@@ -1,6 +1,7 @@
-// Stands in for Google.ProtocolBuffers.Descriptors (the protobuf runtime the generated classes of 001 were made
-// for, not served by any registry): file, message, field and enum descriptors built from the embedded serialized
-// descriptors. Parsing, dependency checks and type resolution are handed on to the served Google.Protobuf.
+// Stands in for Google.ProtocolBuffers.Descriptors (the protobuf runtime the generated classes of
+// Alachisoft.BelvoTro.Common.Protobuf were made for, not served by any registry): file, message, field and enum
+// descriptors built from the embedded serialized descriptors. Parsing, dependency checks and type resolution are
+// handed on to the served Google.Protobuf.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,6 @@
 // Stands in for the message runtime of Google.ProtocolBuffers (IMessage, GeneratedMessage, GeneratedBuilder,
-// ExtensionRegistry, Collections) that the generated message classes of 001 derive from: reading and setting any
-// field through its FieldDescriptor, by way of the message's accessor table.
+// ExtensionRegistry, Collections) that the generated message classes of Alachisoft.BelvoTro.Common.Protobuf derive
+// from: reading and setting any field through its FieldDescriptor, by way of the message's accessor table.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -74,7 +74,7 @@ namespace Google.ProtocolBuffers
 		}
 	}
 
-	/// <summary>Holds no extensions: the generated files of 001 declare none.</summary>
+	/// <summary>Holds no extensions: the generated protocol files declare none.</summary>
 	public sealed class ExtensionRegistry
 	{
 	}

@@ -1,5 +1,5 @@
 -- Northwind on SQLite: the tables of the entity model (ID keys), the classic-named views over them and the
--- report views. Column order matters: TestImport (006) reads SELECT * by ordinal. The generated columns
+-- report views. Column order matters: TestImport reads SELECT * by ordinal. The generated columns
 -- CustomerID, EmployeeID and ShipperID give ID a second name for its lookups (no second copy of the data).
 -- Declared types follow the model: int -> Int32, smallint -> Int16, money -> Decimal, single -> Single,
 -- bit -> Boolean, datetime -> DateTime (stored as text), blob -> Binary. RowTimeStamp: a row version (random) per row.
