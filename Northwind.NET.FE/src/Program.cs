@@ -36,9 +36,9 @@ namespace Northwind.NET.FE
             }
             catch (Exception ex)
             {
-                string message = "Starting Northwind Sample Application...";
-                string caption = ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace;
-                MessageBox.Show(caption, message, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                string caption = "Starting Northwind Sample Application...";
+                string message = ex.Message + Environment.NewLine + Environment.NewLine + ex.StackTrace;
+                MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 // Only the stack trace is logged; the message text appears solely in the dialog.
                 SimpleLogWriter.WriteLogLine("*** RuntimeError ***");

@@ -76,9 +76,9 @@ namespace SampleForms.Tests
         [TestCase("cmdCustomerOrders", "CustomerOrdersForm", "detailDataGridView", "ID", "SELECT ID FROM [Order] WHERE CustomerId = 1 ORDER BY ID")]
         [TestCase("cmdShippersReport", "ShippersReportForm", "DataModelDataSet_Shipper", "Name", "SELECT Name FROM Shipper ORDER BY ID")]
         [TestCase("shippersOrdersButton", "ShippersOrdersForm", "orderDataGridView", "dataGridViewTextBoxColumn2", "SELECT CustomerId FROM [Order] WHERE ShipperId = 1 ORDER BY ID")]
-        [TestCase("cusomerPhoneListButton", "CustomerPhoneList", "CustomerPhoneList", "Phone", "SELECT Phone FROM Customer ORDER BY Name")]
-        [TestCase("quaterlyOrdersButton", "QuarterlyOrderForm", "QuarterlyOrders", "ProductName", "SELECT DISTINCT ProductName FROM Invoices WHERE CustomerID = 'ALPHA' ORDER BY 1")]
-        [TestCase("alphabeticalLiustOfProductsButton", "AlphabeticalListOfProductsReport", "AlphabeticalListOfProducts", "ProductName", "SELECT Name FROM Product WHERE Discontinued = 0 ORDER BY Name")]
+        [TestCase("customerPhoneListButton", "CustomerPhoneList", "CustomerPhoneList", "Phone", "SELECT Phone FROM Customer ORDER BY Name")]
+        [TestCase("quarterlyOrdersButton", "QuarterlyOrderForm", "QuarterlyOrders", "ProductName", "SELECT DISTINCT ProductName FROM Invoices WHERE CustomerID = 'ALPHA' ORDER BY 1")]
+        [TestCase("alphabeticalListOfProductsButton", "AlphabeticalListOfProductsReport", "AlphabeticalListOfProducts", "ProductName", "SELECT Name FROM Product WHERE Discontinued = 0 ORDER BY Name")]
         [TestCase("productByCategoryButton", "ProductByCategoryReport", "ProductByCategory", "ProductName", "SELECT p.Name FROM Product p JOIN Category c ON c.ID = p.CategoryID ORDER BY c.Name, p.Name")]
         [TestCase("catalogReportButton", "CatalogReport", "Catalog", "ProductId", "SELECT p.ID FROM Product p JOIN Category c ON c.ID = p.CategoryID ORDER BY c.Name, p.Name")]
         [TestCase("customersLabelsReportButton", "CustomersLabelsReport", "CustomersLabels", "ID", "SELECT ID FROM Customer ORDER BY Country, Name")]
@@ -92,7 +92,7 @@ namespace SampleForms.Tests
         [TestCase("salesByYearButton", "SalesByYearDialog", null, null, null)]
         [TestCase("salesReportDialogButton", "SalesReportsDialog", null, null, null)]
         [TestCase("salesTotalsByAmountButton", "SalesTotalsByAmountReport", null, null, null)]
-        [TestCase("employeSalesByCountryReportButton", "EmployeeSalesByCountryReport", null, null, null)]
+        [TestCase("employeeSalesByCountryReportButton", "EmployeeSalesByCountryReport", null, null, null)]
         [TestCase("salesByCategoryReportButton", "SalesByCategoryReport", null, null, null)]
         public void ButtonOpensItsWindowWithTheDatabaseRows(string button, string window, string grid, string column, string sql)
         {
@@ -107,16 +107,16 @@ namespace SampleForms.Tests
         {
             Form invoice = Click(switchboard, "invoiceReportButton", "InvoiceReport1");
             var orderId = Find<TextBox>(invoice, "OrderIDTextBox");
-            Func<List<string>> shown = () => Shown(invoice, "SimpleReportsDataSet_InvoiceReportDataTable", "OrderID").Distinct().ToList();
+            Func<List<string>> shownOrderIds = () => Shown(invoice, "SimpleReportsDataSet_InvoiceReportDataTable", "OrderID").Distinct().ToList();
             orderId.Text = "10248";
-            Assert.That(shown(), Is.EqualTo(new[] { "10248" }));
+            Assert.That(shownOrderIds(), Is.EqualTo(new[] { "10248" }));
             Assert.That(Shown(invoice, "SimpleReportsDataSet_InvoiceReportDataTable", "ProductName").Count, Is.EqualTo(3));
             orderId.Text = "10x49";
             Click(invoice, "PreviewButton", "InvoiceReport1");
-            Assert.That(shown(), Is.EqualTo(new[] { "10248" }));
+            Assert.That(shownOrderIds(), Is.EqualTo(new[] { "10248" }));
             orderId.Text = "10300";
             Click(invoice, "PreviewButton", "InvoiceReport1");
-            Assert.That(shown(), Is.EqualTo(new[] { "10300" }));
+            Assert.That(shownOrderIds(), Is.EqualTo(new[] { "10300" }));
         }
 
         [Test]
@@ -153,7 +153,7 @@ namespace SampleForms.Tests
             Form dialog = Click(switchboard, "customersLabelsDialogButton", "CustomersLabelsDialog");
             Assert.That(Shown(Click(dialog, "previewButton", "CustomersLabelsReport"), "CustomersLabels", "ID"),
                 Is.EqualTo(Query("SELECT ID FROM Customer ORDER BY Country, Name")));
-            Find<RadioButton>(dialog, "specificCounrtyRadioButton").Checked = true;
+            Find<RadioButton>(dialog, "specificCountryRadioButton").Checked = true;
             Find<ComboBox>(dialog, "countriesComboBox").SelectedValue = "USA";
             Assert.That(Shown(Click(dialog, "previewButton", "CustomersLabelsReport"), "CustomersLabels", "ID"),
                 Is.EqualTo(Query("SELECT ID FROM Customer WHERE Country = 'USA' ORDER BY Name")).And.Count.EqualTo(2));

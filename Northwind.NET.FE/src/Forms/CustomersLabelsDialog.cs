@@ -10,7 +10,7 @@ namespace Northwind.NET.FE.Forms
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ComboBox countriesComboBox;
-        private System.Windows.Forms.RadioButton specificCounrtyRadioButton;
+        private System.Windows.Forms.RadioButton specificCountryRadioButton;
         private System.Windows.Forms.RadioButton allCountriesRadioButton;
         private Northwind.NET.FE.Datasets.DataModelDataSet dataModelDataSet;
         private System.Windows.Forms.BindingSource customerCountriesBindingSource;
@@ -77,7 +77,7 @@ namespace Northwind.NET.FE.Forms
             this.countriesComboBox = new System.Windows.Forms.ComboBox();
             this.customerCountriesBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dataModelDataSet = new Northwind.NET.FE.Datasets.DataModelDataSet();
-            this.specificCounrtyRadioButton = new System.Windows.Forms.RadioButton();
+            this.specificCountryRadioButton = new System.Windows.Forms.RadioButton();
             this.allCountriesRadioButton = new System.Windows.Forms.RadioButton();
             this.customerCountriesTableAdapter = new Northwind.NET.FE.Datasets.DataModelDataSetTableAdapters.CustomerCountriesTableAdapter();
             this.previewButton = new System.Windows.Forms.Button();
@@ -90,7 +90,7 @@ namespace Northwind.NET.FE.Forms
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.countriesComboBox);
-            this.groupBox1.Controls.Add(this.specificCounrtyRadioButton);
+            this.groupBox1.Controls.Add(this.specificCountryRadioButton);
             this.groupBox1.Controls.Add(this.allCountriesRadioButton);
             this.groupBox1.Location = new System.Drawing.Point(13, 13);
             this.groupBox1.Name = "groupBox1";
@@ -122,16 +122,16 @@ namespace Northwind.NET.FE.Forms
             this.dataModelDataSet.DataSetName = "DataModelDataSet";
             this.dataModelDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // specificCounrtyRadioButton
+            // specificCountryRadioButton
             // 
-            this.specificCounrtyRadioButton.AutoSize = true;
-            this.specificCounrtyRadioButton.Location = new System.Drawing.Point(7, 44);
-            this.specificCounrtyRadioButton.Name = "specificCounrtyRadioButton";
-            this.specificCounrtyRadioButton.Size = new System.Drawing.Size(102, 17);
-            this.specificCounrtyRadioButton.TabIndex = 1;
-            this.specificCounrtyRadioButton.Text = "&Specific Country";
-            this.specificCounrtyRadioButton.UseVisualStyleBackColor = true;
-            this.specificCounrtyRadioButton.CheckedChanged += new System.EventHandler(this.specificCounrtyRadioButton_CheckedChanged);
+            this.specificCountryRadioButton.AutoSize = true;
+            this.specificCountryRadioButton.Location = new System.Drawing.Point(7, 44);
+            this.specificCountryRadioButton.Name = "specificCountryRadioButton";
+            this.specificCountryRadioButton.Size = new System.Drawing.Size(102, 17);
+            this.specificCountryRadioButton.TabIndex = 1;
+            this.specificCountryRadioButton.Text = "&Specific Country";
+            this.specificCountryRadioButton.UseVisualStyleBackColor = true;
+            this.specificCountryRadioButton.CheckedChanged += new System.EventHandler(this.specificCountryRadioButton_CheckedChanged);
             // 
             // allCountriesRadioButton
             // 
@@ -229,9 +229,9 @@ namespace Northwind.NET.FE.Forms
         /// The two radio buttons share a group, so unchecking this one also raises this event; this
         /// one handler keeps allCountries and the combo in step for both buttons.
         /// </summary>
-        private void specificCounrtyRadioButton_CheckedChanged(object sender, EventArgs e)
+        private void specificCountryRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            if (specificCounrtyRadioButton.Checked)
+            if (specificCountryRadioButton.Checked)
             {
                 countriesComboBox.Enabled = true;
                 allCountries = false;

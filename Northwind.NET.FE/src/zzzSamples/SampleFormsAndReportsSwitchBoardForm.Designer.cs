@@ -25,9 +25,9 @@ namespace Northwind.NET.FE.zzzSamples
             this.cmdCustomerOrders = new System.Windows.Forms.Button();
             this.cmdEmployees = new System.Windows.Forms.Button();
             this.showCustomersButton = new System.Windows.Forms.Button();
-            this.cusomerPhoneListButton = new System.Windows.Forms.Button();
+            this.customerPhoneListButton = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.employeSalesByCountryReportButton = new System.Windows.Forms.Button();
+            this.employeeSalesByCountryReportButton = new System.Windows.Forms.Button();
             this.salesByYearReportButton = new System.Windows.Forms.Button();
             this.salesByCategoryReportButton = new System.Windows.Forms.Button();
             this.SalesAnalysisReportButton = new System.Windows.Forms.Button();
@@ -36,10 +36,10 @@ namespace Northwind.NET.FE.zzzSamples
             this.customersLabelsReportButton = new System.Windows.Forms.Button();
             this.summaryOfSalesByQuarterReportButton = new System.Windows.Forms.Button();
             this.summaryOfSalesByYearReportButton = new System.Windows.Forms.Button();
-            this.quaterlyOrdersButton = new System.Windows.Forms.Button();
+            this.quarterlyOrdersButton = new System.Windows.Forms.Button();
             this.productByCategoryButton = new System.Windows.Forms.Button();
             this.salesTotalsByAmountButton = new System.Windows.Forms.Button();
-            this.alphabeticalLiustOfProductsButton = new System.Windows.Forms.Button();
+            this.alphabeticalListOfProductsButton = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -144,19 +144,19 @@ namespace Northwind.NET.FE.zzzSamples
             this.showCustomersButton.UseVisualStyleBackColor = true;
             this.showCustomersButton.Click += new System.EventHandler(this.showCustomersButton_Click);
             // 
-            // cusomerPhoneListButton
+            // customerPhoneListButton
             // 
-            this.cusomerPhoneListButton.Location = new System.Drawing.Point(6, 93);
-            this.cusomerPhoneListButton.Name = "cusomerPhoneListButton";
-            this.cusomerPhoneListButton.Size = new System.Drawing.Size(188, 31);
-            this.cusomerPhoneListButton.TabIndex = 13;
-            this.cusomerPhoneListButton.Text = "Customer Phone List";
-            this.cusomerPhoneListButton.UseVisualStyleBackColor = true;
-            this.cusomerPhoneListButton.Click += new System.EventHandler(this.cusomerPhoneListButton_Click);
+            this.customerPhoneListButton.Location = new System.Drawing.Point(6, 93);
+            this.customerPhoneListButton.Name = "customerPhoneListButton";
+            this.customerPhoneListButton.Size = new System.Drawing.Size(188, 31);
+            this.customerPhoneListButton.TabIndex = 13;
+            this.customerPhoneListButton.Text = "Customer Phone List";
+            this.customerPhoneListButton.UseVisualStyleBackColor = true;
+            this.customerPhoneListButton.Click += new System.EventHandler(this.customerPhoneListButton_Click);
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.employeSalesByCountryReportButton);
+            this.groupBox1.Controls.Add(this.employeeSalesByCountryReportButton);
             this.groupBox1.Controls.Add(this.salesByYearReportButton);
             this.groupBox1.Controls.Add(this.salesByCategoryReportButton);
             this.groupBox1.Controls.Add(this.SalesAnalysisReportButton);
@@ -165,12 +165,12 @@ namespace Northwind.NET.FE.zzzSamples
             this.groupBox1.Controls.Add(this.customersLabelsReportButton);
             this.groupBox1.Controls.Add(this.summaryOfSalesByQuarterReportButton);
             this.groupBox1.Controls.Add(this.summaryOfSalesByYearReportButton);
-            this.groupBox1.Controls.Add(this.quaterlyOrdersButton);
+            this.groupBox1.Controls.Add(this.quarterlyOrdersButton);
             this.groupBox1.Controls.Add(this.productByCategoryButton);
             this.groupBox1.Controls.Add(this.cmdCategoryProducts);
             this.groupBox1.Controls.Add(this.salesTotalsByAmountButton);
-            this.groupBox1.Controls.Add(this.alphabeticalLiustOfProductsButton);
-            this.groupBox1.Controls.Add(this.cusomerPhoneListButton);
+            this.groupBox1.Controls.Add(this.alphabeticalListOfProductsButton);
+            this.groupBox1.Controls.Add(this.customerPhoneListButton);
             this.groupBox1.Controls.Add(this.cmdShippersReport);
             this.groupBox1.Controls.Add(this.shippersOrdersButton);
             this.groupBox1.Controls.Add(this.customersLabelsDialogButton);
@@ -187,15 +187,15 @@ namespace Northwind.NET.FE.zzzSamples
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Done";
             // 
-            // employeSalesByCountryReportButton
+            // employeeSalesByCountryReportButton
             // 
-            this.employeSalesByCountryReportButton.Location = new System.Drawing.Point(209, 426);
-            this.employeSalesByCountryReportButton.Name = "employeSalesByCountryReportButton";
-            this.employeSalesByCountryReportButton.Size = new System.Drawing.Size(197, 31);
-            this.employeSalesByCountryReportButton.TabIndex = 19;
-            this.employeSalesByCountryReportButton.Text = "Employee Sales By Country Report";
-            this.employeSalesByCountryReportButton.UseVisualStyleBackColor = true;
-            this.employeSalesByCountryReportButton.Click += new System.EventHandler(this.employeSalesByCountryReportButton_Click);
+            this.employeeSalesByCountryReportButton.Location = new System.Drawing.Point(209, 426);
+            this.employeeSalesByCountryReportButton.Name = "employeeSalesByCountryReportButton";
+            this.employeeSalesByCountryReportButton.Size = new System.Drawing.Size(197, 31);
+            this.employeeSalesByCountryReportButton.TabIndex = 19;
+            this.employeeSalesByCountryReportButton.Text = "Employee Sales By Country Report";
+            this.employeeSalesByCountryReportButton.UseVisualStyleBackColor = true;
+            this.employeeSalesByCountryReportButton.Click += new System.EventHandler(this.employeeSalesByCountryReportButton_Click);
             // 
             // salesByYearReportButton
             // 
@@ -277,15 +277,15 @@ namespace Northwind.NET.FE.zzzSamples
             this.summaryOfSalesByYearReportButton.UseVisualStyleBackColor = true;
             this.summaryOfSalesByYearReportButton.Click += new System.EventHandler(this.summaryOfSalesByYearReportButton_Click);
             // 
-            // quaterlyOrdersButton
+            // quarterlyOrdersButton
             // 
-            this.quaterlyOrdersButton.Location = new System.Drawing.Point(6, 204);
-            this.quaterlyOrdersButton.Name = "quaterlyOrdersButton";
-            this.quaterlyOrdersButton.Size = new System.Drawing.Size(188, 31);
-            this.quaterlyOrdersButton.TabIndex = 17;
-            this.quaterlyOrdersButton.Text = "Quaterly Orders";
-            this.quaterlyOrdersButton.UseVisualStyleBackColor = true;
-            this.quaterlyOrdersButton.Click += new System.EventHandler(this.quaterlyOrdersButton_Click);
+            this.quarterlyOrdersButton.Location = new System.Drawing.Point(6, 204);
+            this.quarterlyOrdersButton.Name = "quarterlyOrdersButton";
+            this.quarterlyOrdersButton.Size = new System.Drawing.Size(188, 31);
+            this.quarterlyOrdersButton.TabIndex = 17;
+            this.quarterlyOrdersButton.Text = "Quaterly Orders";
+            this.quarterlyOrdersButton.UseVisualStyleBackColor = true;
+            this.quarterlyOrdersButton.Click += new System.EventHandler(this.quarterlyOrdersButton_Click);
             // 
             // productByCategoryButton
             // 
@@ -307,15 +307,15 @@ namespace Northwind.NET.FE.zzzSamples
             this.salesTotalsByAmountButton.UseVisualStyleBackColor = true;
             this.salesTotalsByAmountButton.Click += new System.EventHandler(this.salesTotalsByAmountButton_Click);
             // 
-            // alphabeticalLiustOfProductsButton
+            // alphabeticalListOfProductsButton
             // 
-            this.alphabeticalLiustOfProductsButton.Location = new System.Drawing.Point(209, 93);
-            this.alphabeticalLiustOfProductsButton.Name = "alphabeticalLiustOfProductsButton";
-            this.alphabeticalLiustOfProductsButton.Size = new System.Drawing.Size(197, 31);
-            this.alphabeticalLiustOfProductsButton.TabIndex = 16;
-            this.alphabeticalLiustOfProductsButton.Text = "Alphabetical List of Products Report";
-            this.alphabeticalLiustOfProductsButton.UseVisualStyleBackColor = true;
-            this.alphabeticalLiustOfProductsButton.Click += new System.EventHandler(this.alphabeticalLiustOfProductsButton_Click);
+            this.alphabeticalListOfProductsButton.Location = new System.Drawing.Point(209, 93);
+            this.alphabeticalListOfProductsButton.Name = "alphabeticalListOfProductsButton";
+            this.alphabeticalListOfProductsButton.Size = new System.Drawing.Size(197, 31);
+            this.alphabeticalListOfProductsButton.TabIndex = 16;
+            this.alphabeticalListOfProductsButton.Text = "Alphabetical List of Products Report";
+            this.alphabeticalListOfProductsButton.UseVisualStyleBackColor = true;
+            this.alphabeticalListOfProductsButton.Click += new System.EventHandler(this.alphabeticalListOfProductsButton_Click);
             // 
             // groupBox2
             // 
@@ -350,18 +350,18 @@ namespace Northwind.NET.FE.zzzSamples
         private System.Windows.Forms.Button cmdCustomerOrders;
         private System.Windows.Forms.Button cmdEmployees;
         private System.Windows.Forms.Button showCustomersButton;
-        private System.Windows.Forms.Button cusomerPhoneListButton;
+        private System.Windows.Forms.Button customerPhoneListButton;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private System.Windows.Forms.Button quaterlyOrdersButton;
-        private System.Windows.Forms.Button alphabeticalLiustOfProductsButton;
+        private System.Windows.Forms.Button quarterlyOrdersButton;
+        private System.Windows.Forms.Button alphabeticalListOfProductsButton;
         private System.Windows.Forms.Button productByCategoryButton;
         private System.Windows.Forms.Button salesTotalsByAmountButton;
         private System.Windows.Forms.Button summaryOfSalesByQuarterReportButton;
         private System.Windows.Forms.Button summaryOfSalesByYearReportButton;
         private System.Windows.Forms.Button customersLabelsReportButton;
         private System.Windows.Forms.Button catalogReportButton;
-        private System.Windows.Forms.Button employeSalesByCountryReportButton;
+        private System.Windows.Forms.Button employeeSalesByCountryReportButton;
         private System.Windows.Forms.Button invoiceReportButton;
         private System.Windows.Forms.Button SalesAnalysisReportButton;
         private System.Windows.Forms.Button salesByCategoryReportButton;

@@ -73,17 +73,17 @@ namespace Northwind.NET.FE.zzzSamples
             openForm(new SalesReportsDialog());
         }
 
-        private void cusomerPhoneListButton_Click(object sender, EventArgs e)
+        private void customerPhoneListButton_Click(object sender, EventArgs e)
         {
             openForm(new CustomerPhoneList());
         }
 
-        private void quaterlyOrdersButton_Click(object sender, EventArgs e)
+        private void quarterlyOrdersButton_Click(object sender, EventArgs e)
         {
             openForm(new QuarterlyOrderForm());
         }
 
-        private void alphabeticalLiustOfProductsButton_Click(object sender, EventArgs e)
+        private void alphabeticalListOfProductsButton_Click(object sender, EventArgs e)
         {
             openForm(new AlphabeticalListOfProductsReport());
         }
@@ -123,7 +123,7 @@ namespace Northwind.NET.FE.zzzSamples
             openForm(new InvoiceReport1());
         }
 
-        private void employeSalesByCountryReportButton_Click(object sender, EventArgs e)
+        private void employeeSalesByCountryReportButton_Click(object sender, EventArgs e)
         {
             openForm(new EmployeeSalesByCountryReport());
         }
