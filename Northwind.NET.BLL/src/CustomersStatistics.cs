@@ -10,7 +10,7 @@ namespace Northwind.NET.BLL
     /// </summary>
     public static class CustomersStatistics
     {
-        public class QuaterlyOrdersResultRow
+        public class QuarterlyOrdersResultRow
         {
             public string Name { get; set; }
             public string ProductName { get; set; }
@@ -27,7 +27,7 @@ namespace Northwind.NET.BLL
         /// and in all. The int selects the customer by its ID (Customer.ID), as the testing console's queries take
         /// customerId = 1 and employeeId = 1.
         /// </summary>
-        public static List<QuaterlyOrdersResultRow> QuarterlyOrders(int customerId)
+        public static List<QuarterlyOrdersResultRow> QuarterlyOrders(int customerId)
         {
             using (NorthwindNETEntities db = Globals.CreateObjectContext())
             {
@@ -37,7 +37,7 @@ namespace Northwind.NET.BLL
                 return (from l in lines
                         group l by new { l.CompanyName, l.ProductName } into g
                         orderby g.Key.ProductName
-                        select new QuaterlyOrdersResultRow
+                        select new QuarterlyOrdersResultRow
                         {
                             Name = g.Key.CompanyName,
                             ProductName = g.Key.ProductName,

@@ -9,12 +9,12 @@ namespace Northwind.NET.Testing.Console
         {
             try
             {
-                var t2 = new TestSet_0002_Reports();
-                t2.Setup();
-                t2.ShippersReport1();
+                var reportTests = new TestSet_0002_Reports();
+                reportTests.Setup();
+                reportTests.ShippersReport1();
                 // TearDown runs only if the report succeeds; an exception skips cleanup and jumps
                 // to the catch.
-                t2.TearDown();
+                reportTests.TearDown();
             }
             catch (Exception ex)
             {

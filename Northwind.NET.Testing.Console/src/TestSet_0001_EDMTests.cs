@@ -41,10 +41,10 @@ namespace Northwind.NET.Testing.Console
     [Test]
     public void TestQuery6()
     {
-      List<CustomersStatistics.QuaterlyOrdersResultRow> list = CustomersStatistics.QuarterlyOrders(1);
+      List<CustomersStatistics.QuarterlyOrdersResultRow> list = CustomersStatistics.QuarterlyOrders(1);
 
       int i = 0;
-      foreach (CustomersStatistics.QuaterlyOrdersResultRow row in list)
+      foreach (CustomersStatistics.QuarterlyOrdersResultRow row in list)
       {
         System.Console.WriteLine("{0} {1} {2} {3} {4} {5} {6}", row.Name, row.ProductName, row.Q1Total, row.Q2Total, row.Q3Total, row.Q4Total, row.TotalCost);
         // The post-increment compares before adding, so the loop prints rows for i = 0 through 10,
@@ -150,17 +150,17 @@ namespace Northwind.NET.Testing.Console
 
       ObjectContext context = new NorthwindNETEntities();
 
-      ObjectSet<Supplier> set0 = context.CreateObjectSet<Supplier>();
+      ObjectSet<Supplier> supplierSet = context.CreateObjectSet<Supplier>();
       // Each CreateObjectSet call builds a new set from the same context, so the name and
-      // container read here match set0's.
-      string entitySetName0 = context.CreateObjectSet<Supplier>().EntitySet.Name;
-      string entityContainer0 = context.CreateObjectSet<Supplier>().EntitySet.EntityContainer.Name;
+      // container read here match supplierSet's.
+      string entitySetName = context.CreateObjectSet<Supplier>().EntitySet.Name;
+      string entityContainerName = context.CreateObjectSet<Supplier>().EntitySet.EntityContainer.Name;
 
-      System.Console.WriteLine("{0}.{1}", entityContainer0, entitySetName0);
+      System.Console.WriteLine("{0}.{1}", entityContainerName, entitySetName);
 
       // The set is named by container and entity set as one string; a name that does not resolve
       // makes CreateObjectSet throw, which is the only way this test can fail.
-      ObjectSet<Supplier> set1 = context.CreateObjectSet<Supplier>("NorthwindNETEntities.Supplier");
+      ObjectSet<Supplier> supplierSetByName = context.CreateObjectSet<Supplier>("NorthwindNETEntities.Supplier");
 
       bool ok = true;
       Assert.IsTrue(ok, String.Format(ApplicationResources.TestFailedMessage, System.Reflection.MethodBase.GetCurrentMethod().Name));

@@ -135,9 +135,9 @@ namespace Northwind.NET.Testing.Console
 
             // The report items expose ShipperID and ShipperName rather than the entity names ID
             // and Name.
-            var x = Reports.Shippers();
+            var shippers = Reports.Shippers();
 
-            foreach (var item in x)
+            foreach (var item in shippers)
                 {
                 System.Console.WriteLine("{0} {1} {2}",
                         item.ShipperID,
@@ -210,9 +210,9 @@ namespace Northwind.NET.Testing.Console
             {
             // This report is expected to yield the same five columns as the inline join in
             // ProductByCategoryReport.
-            var x = Reports.AlphabeticalListOfProducts();
+            var products = Reports.AlphabeticalListOfProducts();
 
-            foreach (var item in x)
+            foreach (var item in products)
                 {
                 System.Console.WriteLine("{0} {1} {2} {3} {4}",
                         item.SortGroupLetter,
