@@ -51,7 +51,7 @@ namespace TestImport
         {
             DbConnection connection;
             DbCommand command = InitSqlServerCommand(out connection);
-            Database db = InitNosDatabase();
+            Database db = InitBelvoTroDatabase();
 
             // The collections are created before any migration, because GetCollection and the
             // inserts need them to exist.
@@ -69,7 +69,7 @@ namespace TestImport
             command.Dispose();
         }
 
-        private static Database InitNosDatabase()
+        private static Database InitBelvoTroDatabase()
         {
             return BelvoTro.InitializeDatabase(ConfigurationManager.ConnectionStrings["BelvoTro"].ConnectionString);
         }
@@ -99,9 +99,9 @@ namespace TestImport
         /// Maps each table to its collection name. Tables without a case here (Suppliers,
         /// Categories) give null.
         /// </summary>
-        private static Collection<T> GetCollection<T>(Table forType, Database db)
+        private static Collection<T> GetCollection<T>(Table table, Database db)
         {
-            switch (forType)
+            switch (table)
             {
                 case Table.Customers:
                     return db.GetCollection<T>("Customer");
@@ -153,8 +153,7 @@ namespace TestImport
 
             while (reader.Read())
             {
-                Customer customer = ReadCustomer(reader);
-                docs.Add(customer);
+                docs.Add(ReadCustomer(reader));
 
                 // The batch is flushed at exactly MaxBulkSize and then cleared, so 1700 rows go
                 // out as 800, 800 and then 100 after the loop.
@@ -182,8 +181,7 @@ namespace TestImport
 
             while (reader.Read())
             {
-                Employee employee = ReadEmployee(reader);
-                docs.Add(employee);
+                docs.Add(ReadEmployee(reader));
 
                 // This uses >= where the other loops use ==. Both behave the same, because the
                 // list is cleared every time it reaches the limit.
@@ -386,8 +384,7 @@ namespace TestImport
 
             while (reader.Read())
             {
-                OrderDetail orderDetail = ReadOrderDetail(reader);
-                orderDetails.Add(orderDetail);
+                orderDetails.Add(ReadOrderDetail(reader));
             }
 
             reader.Close();
@@ -436,13 +433,12 @@ namespace TestImport
         /// </summary>
         private static Shipper ReadShipper(IDataReader reader)
         {
-            Shipper shipper = new Shipper()
+            return new Shipper()
             {
                 ID = reader.IsDBNull(1) ? int.MinValue : reader.GetInt32(1),
                 CompanyName = (reader.IsDBNull(2) ? null : reader.GetString(2)),
                 Phone = (reader.IsDBNull(3) ? null : reader.GetString(3))
             };
-            return shipper;
         }
 
         /// <summary>
@@ -451,20 +447,18 @@ namespace TestImport
         /// </summary>
         private static OrderDetail ReadOrderDetail(IDataReader reader)
         {
-            OrderDetail detail = new OrderDetail()
+            return new OrderDetail()
             {
                 ProductID = (reader.IsDBNull(2) ? null : reader.GetInt32(2) + ""),
                 UnitPrice = reader.IsDBNull(3) ? 0 : (double)reader.GetDecimal(3),
                 Quantity = reader.IsDBNull(4) ? (short)0 : reader.GetInt16(4),
                 Discount = reader.IsDBNull(5) ? 0 : reader.GetFloat(5)
             };
-
-            return detail;
         }
 
         private static Employee ReadEmployee(IDataReader reader)
         {
-            var employee = new Employee
+            return new Employee
             {
                 ID = (reader.IsDBNull(0) ? null : reader.GetInt32(0) + ""),
                 LastName = (reader.IsDBNull(1) ? null : reader.GetString(1)),
@@ -484,8 +478,6 @@ namespace TestImport
                 Notes = (reader.IsDBNull(15) ? null : reader.GetString(15)),
                 ReportsTo = (reader.IsDBNull(16) ? 0 : reader.GetInt32(16))
             };
-
-            return employee;
         }
 
         /// <summary>
@@ -493,7 +485,7 @@ namespace TestImport
         /// </summary>
         private static Customer ReadCustomer(IDataReader reader)
         {
-            var customer = new Customer
+            return new Customer
             {
                 ID = (reader.IsDBNull(0) ? null : reader.GetInt32(0) + ""),
                 Name = (reader.IsDBNull(2) ? null : reader.GetString(2)),
@@ -507,7 +499,6 @@ namespace TestImport
                 Phone = (reader.IsDBNull(10) ? null : reader.GetString(10)),
                 Fax = (reader.IsDBNull(11) ? null : reader.GetString(11))
             };
-            return customer;
         }
 
         /// <summary>
@@ -517,7 +508,7 @@ namespace TestImport
         /// </summary>
         private static Product ReadProduct(IDataReader reader)
         {
-            var product = new Product
+            return new Product
             {
                 ID = (reader.IsDBNull(0) ? null : reader.GetInt32(0) + ""),
                 Name = (reader.IsDBNull(1) ? null : reader.GetString(1)),
@@ -538,8 +529,6 @@ namespace TestImport
                 ReorderLevel = (reader.IsDBNull(8) ? (short)0 : reader.GetInt16(8)),
                 Discontinued = (!reader.IsDBNull(9) && reader.GetBoolean(9))
             };
-
-            return product;
         }
 
         /// <summary>
@@ -549,7 +538,7 @@ namespace TestImport
         /// </summary>
         private static Supplier ReadSupplier(IDataReader reader)
         {
-            var supplier = new Supplier()
+            return new Supplier()
             {
                 ID = (reader.IsDBNull(11) ? 0 : reader.GetInt32(11)),
                 Name = (reader.IsDBNull(12) ? null : reader.GetString(12)),
@@ -564,21 +553,17 @@ namespace TestImport
                 Fax = (reader.IsDBNull(21) ? null : reader.GetString(21)),
                 HomePage = (reader.IsDBNull(22) ? null : reader.GetString(22))
             };
-
-            return supplier;
         }
 
         private static Category ReadCategory(IDataReader reader)
         {
-            Category category = new Category()
+            return new Category()
             {
                 ID = reader.IsDBNull(24) ? 0 : reader.GetInt32(24),
                 Name = reader.IsDBNull(25) ? null : reader.GetString(25),
                 Description = reader.IsDBNull(26) ? null : reader.GetString(26),
                 Picture = reader.IsDBNull(27) ? null : ReadBinaryData(reader, 27)
             };
-
-            return category;
         }
 
         /// <summary>
@@ -590,28 +575,28 @@ namespace TestImport
         {
 
             int index = 0;
-            char[] buffer;
+            char[] chars;
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 int bytesRead;
-                byte[] temp = new byte[1024];
+                byte[] chunk = new byte[1024];
 
-                while ((bytesRead = (int)reader.GetBytes(colIndex, index, temp, 0, 1024)) > 0)
+                while ((bytesRead = (int)reader.GetBytes(colIndex, index, chunk, 0, 1024)) > 0)
                 {
-                    memoryStream.Write(temp, 0, bytesRead);
+                    memoryStream.Write(chunk, 0, bytesRead);
                     index += bytesRead;
                 }
 
                 memoryStream.Seek(0, SeekOrigin.Begin);
-                byte[] buff = memoryStream.ToArray();
-                buffer = new char[buff.Length];
+                byte[] bytes = memoryStream.ToArray();
+                chars = new char[bytes.Length];
 
-                for (int i = 0; i < buff.Length; i++)
+                for (int i = 0; i < bytes.Length; i++)
                 {
-                    buffer[i] = (char)buff[i];
+                    chars[i] = (char)bytes[i];
                 }
             }
-            return new string(buffer);
+            return new string(chars);
         }
         #endregion sub-readers
     }
