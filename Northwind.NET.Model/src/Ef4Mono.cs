@@ -75,9 +75,9 @@ namespace Northwind.NET.Model
             public override object Invoke(object[] args)
             {
                 if (IsNull(args[0])) return DBNull.Value;
-                char[] a = Convert.ToString(args[0]).ToCharArray();
-                Array.Reverse(a);
-                return new string(a);
+                char[] chars = Convert.ToString(args[0]).ToCharArray();
+                Array.Reverse(chars);
+                return new string(chars);
             }
         }
 

@@ -66,7 +66,7 @@ namespace Northwind.NET.Model
         #region Constructors
     
         /// <summary>
-        /// Closes the gaps of EF4 on Mono with SQLite (see Ef4Mono) before the first context loads its metadata.
+        /// Registers what EF4 on Mono with SQLite lacks (see Ef4Mono) before the first context loads its metadata.
         /// </summary>
         static NorthwindNETEntities() { Ef4Mono.Register(); }
     

@@ -71,24 +71,24 @@ namespace Google.ProtocolBuffers.Descriptors
 
 	public sealed class FieldDescriptor
 	{
-		readonly gpr.FieldDescriptor proto;
+		readonly gpr.FieldDescriptor descriptor;
 
 		internal FieldDescriptor(gpr.FieldDescriptor field, MessageDescriptor containingType, int index)
 		{
-			proto = field;
+			descriptor = field;
 			ContainingType = containingType;
 			Index = index;
 		}
 
-		public string Name => proto.Name;
-		public int FieldNumber => proto.FieldNumber;
+		public string Name => descriptor.Name;
+		public int FieldNumber => descriptor.FieldNumber;
 		/// <summary>Position among the containing message's fields, in declaration order.</summary>
 		public int Index { get; }
-		public bool IsRepeated => proto.IsRepeated;
-		public FieldType FieldType => (FieldType)Enum.Parse(typeof(FieldType), proto.FieldType.ToString());
+		public bool IsRepeated => descriptor.IsRepeated;
+		public FieldType FieldType => (FieldType)Enum.Parse(typeof(FieldType), descriptor.FieldType.ToString());
 		public MessageDescriptor ContainingType { get; }
-		public MessageDescriptor MessageType => FieldType == FieldType.Message ? MessageDescriptor.Of(proto.MessageType) : null;
-		public EnumDescriptor EnumType => FieldType == FieldType.Enum ? new EnumDescriptor(proto.EnumType) : null;
+		public MessageDescriptor MessageType => FieldType == FieldType.Message ? MessageDescriptor.Of(descriptor.MessageType) : null;
+		public EnumDescriptor EnumType => FieldType == FieldType.Enum ? new EnumDescriptor(descriptor.EnumType) : null;
 	}
 
 	public sealed class EnumDescriptor

@@ -68,9 +68,9 @@ namespace Microsoft.Reporting.WinForms
         private static object AsList(object value)
         {
             if (value == null || value is IList || value is IListSource) return value;
-            var item = value.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
-            return item == null ? new ArrayList(((IEnumerable)value).Cast<object>().ToList())
-                : Activator.CreateInstance(typeof(List<>).MakeGenericType(item.GetGenericArguments()), value);
+            var enumerableType = value.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+            return enumerableType == null ? new ArrayList(((IEnumerable)value).Cast<object>().ToList())
+                : Activator.CreateInstance(typeof(List<>).MakeGenericType(enumerableType.GetGenericArguments()), value);
         }
     }
 }

@@ -47,13 +47,13 @@ namespace Protobuf.Tests
 		[Test]
 		public void AccessorTableReadsAndSetsEveryKindOfField()
 		{
-			var fields = Command.Descriptor;
+			var descriptor = Command.Descriptor;
 			var builder = Command.CreateBuilder();
-			builder[fields.FindFieldByName("type")] = fields.FindFieldByName("type").EnumType.FindValueByNumber(30);
-			builder[fields.FindFieldByName("databaseName")] = "northwind";
-			builder[fields.FindFieldByName("insertDocumentsCommand")] = InsertDocumentsCommand.CreateBuilder()
+			builder[descriptor.FindFieldByName("type")] = descriptor.FindFieldByName("type").EnumType.FindValueByNumber(30);
+			builder[descriptor.FindFieldByName("databaseName")] = "northwind";
+			builder[descriptor.FindFieldByName("insertDocumentsCommand")] = InsertDocumentsCommand.CreateBuilder()
 				.SetField(InsertDocumentsCommand.Descriptor.Fields[0], new[] { "a", "b" }).Build();
-			builder.SetDatabaseName("orders").ClearField(fields.FindFieldByName("databaseName"));
+			builder.SetDatabaseName("orders").ClearField(descriptor.FindFieldByName("databaseName"));
 			var command = builder.Build();
 
 			Assert.AreEqual(Command.Types.Type.REPLACE_DOCUMENTS, command.Type);
